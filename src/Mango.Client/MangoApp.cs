@@ -3,7 +3,6 @@ using System.Windows;
 
 using Mango.Core;
 using Mango.UI.Client;
-using Mango.UI.Services;
 
 using log4net;
 
